@@ -627,6 +627,69 @@ namespace ZenvaRix
         }
 
         /// <summary>
+        ///Init event of _IDHTMLWrapperEvents_Event, kept by add_Init and remove_Init.
+        ///</summary>
+        event _IDHTMLWrapperEvents_InitEventHandler _IDHTMLWrapperEvents_Event.Init
+        {
+            add { add_Init(value); }
+            remove { remove_Init(value); }
+        }
+
+        /// <summary>
+        ///InitFailed event of _IDHTMLWrapperEvents_Event, kept by add_InitFailed and remove_InitFailed.
+        ///</summary>
+        event _IDHTMLWrapperEvents_InitFailedEventHandler _IDHTMLWrapperEvents_Event.InitFailed
+        {
+            add { add_InitFailed(value); }
+            remove { remove_InitFailed(value); }
+        }
+
+        /// <summary>
+        ///BeforeSave event of _IDHTMLWrapperEvents_Event, kept by add_BeforeSave and remove_BeforeSave.
+        ///</summary>
+        event _IDHTMLWrapperEvents_BeforeSaveEventHandler _IDHTMLWrapperEvents_Event.BeforeSave
+        {
+            add { add_BeforeSave(value); }
+            remove { remove_BeforeSave(value); }
+        }
+
+        /// <summary>
+        ///AfterSave event of _IDHTMLWrapperEvents_Event, kept by add_AfterSave and remove_AfterSave.
+        ///</summary>
+        event _IDHTMLWrapperEvents_AfterSaveEventHandler _IDHTMLWrapperEvents_Event.AfterSave
+        {
+            add { add_AfterSave(value); }
+            remove { remove_AfterSave(value); }
+        }
+
+        /// <summary>
+        ///Quit event of _IDHTMLWrapperEvents_Event, kept by add_Quit and remove_Quit.
+        ///</summary>
+        event _IDHTMLWrapperEvents_QuitEventHandler _IDHTMLWrapperEvents_Event.Quit
+        {
+            add { add_Quit(value); }
+            remove { remove_Quit(value); }
+        }
+
+        /// <summary>
+        ///AfterSwitchToSource event of _IDHTMLWrapperEvents_Event, kept by add_AfterSwitchToSource and remove_AfterSwitchToSource.
+        ///</summary>
+        event _IDHTMLWrapperEvents_AfterSwitchToSourceEventHandler _IDHTMLWrapperEvents_Event.AfterSwitchToSource
+        {
+            add { add_AfterSwitchToSource(value); }
+            remove { remove_AfterSwitchToSource(value); }
+        }
+
+        /// <summary>
+        ///AfterSwitchToDesign event of _IDHTMLWrapperEvents_Event, kept by add_AfterSwitchToDesign and remove_AfterSwitchToDesign.
+        ///</summary>
+        event _IDHTMLWrapperEvents_AfterSwitchToDesignEventHandler _IDHTMLWrapperEvents_Event.AfterSwitchToDesign
+        {
+            add { add_AfterSwitchToDesign(value); }
+            remove { remove_AfterSwitchToDesign(value); }
+        }
+
+        /// <summary>
         ///Constructor.
         ///</summary>
         /// <param name="o">Source object from which to retrieve the connection point</param>
