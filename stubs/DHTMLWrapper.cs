@@ -70,6 +70,8 @@ namespace ZenvaRix
                 throw new System.Runtime.InteropServices.COMException("No connection point for " + riid, unchecked((int)0x80040200));
             }
             Lookups = (Lookups + 1);
+            // Handed out through COM, as the real control's point is, so that the provider's
+            // Marshal.ReleaseComObject releases it; calls on it still reach m_Point.
             System.IntPtr unknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(m_Point);
             try
             {
@@ -104,7 +106,8 @@ namespace ZenvaRix
     }
 
     /// <summary>
-    ///The COM class that the stand-in's connection point is handed out as.
+    ///The COM class that the stand-in's connection point is handed out as; never activated, so its
+    ///GUID is the stand-in's own.
     ///</summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("2D4C5A39-7F0B-4E43-9A5E-1C8B6F0D7A21")]
@@ -115,8 +118,7 @@ namespace ZenvaRix
     /// <summary>
     ///The stand-in's connection point: keeps the advised sinks under their cookies.
     ///</summary>
-    [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class DHTMLWrapperConnectionPoint : System.Runtime.InteropServices.ComTypes.IConnectionPoint
+    internal sealed class DHTMLWrapperConnectionPoint : System.Runtime.InteropServices.ComTypes.IConnectionPoint
     {
         /// <summary>
         ///The advised sinks by cookie.
@@ -129,15 +131,13 @@ namespace ZenvaRix
         private int m_LastCookie;
 
         /// <summary>
-        ///A copy of the advised sinks, in the order they were advised.
+        ///A copy of the advised sinks.
         ///</summary>
         public System.Collections.Generic.List<object> Sinks()
         {
             lock (m_Sinks)
             {
-                System.Collections.Generic.List<int> cookies = new System.Collections.Generic.List<int>(m_Sinks.Keys);
-                cookies.Sort();
-                return cookies.ConvertAll(cookie => m_Sinks[cookie]);
+                return new System.Collections.Generic.List<object>(m_Sinks.Values);
             }
         }
 
