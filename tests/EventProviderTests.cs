@@ -78,15 +78,23 @@ namespace ZenvaRix
         }
 
         /// <summary>
-        ///Each handler runs every time its own event fires, and never for another event.
+        ///Subscribes every event's counting handler.
         ///</summary>
-        [Fact]
-        public void SubscribedHandlerRunsOnlyForItsEvent()
+        private void AddAll()
         {
             foreach (System.Action add in m_Add)
             {
                 add();
             }
+        }
+
+        /// <summary>
+        ///Each handler runs every time its own event fires, and never for another event.
+        ///</summary>
+        [Fact]
+        public void SubscribedHandlerRunsOnlyForItsEvent()
+        {
+            AddAll();
             int[] expected = new int[7];
             for (int round = 0; (round < 2); round = (round + 1))
             {
@@ -105,10 +113,7 @@ namespace ZenvaRix
         [Fact]
         public void RemovedHandlerStopsWhileOthersRun()
         {
-            foreach (System.Action add in m_Add)
-            {
-                add();
-            }
+            AddAll();
             int[] expected = new int[7];
             for (int removed = 0; (removed < 7); removed = (removed + 1))
             {
