@@ -706,8 +706,23 @@ namespace ZenvaRix
         ///</summary>
         public void Dispose()
         {
-            // Only suppresses finalization. Advised sinks are unadvised solely through the remove_
-            // methods.
+            // Unadvises the sinks still advised and releases the connection point, as removing the
+            // last handler does, since finalization is suppressed and nothing else would.
+            lock (this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int numItems = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < numItems); index = (index + 1))
+                    {
+                        _IDHTMLWrapperEvents_SinkHelper pESHelper = ((_IDHTMLWrapperEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(pESHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -155,6 +155,23 @@ namespace ZenvaRix
         }
 
         /// <summary>
+        ///Disposing the provider with handlers still added unadvises them all and drops the
+        ///connection point, so none runs and removing them afterwards changes nothing.
+        ///</summary>
+        [Fact]
+        public void DisposeWithHandlersAddedUnadvisesThemAll()
+        {
+            AddAll();
+            ((System.IDisposable)(m_Control.Events)).Dispose();
+            for (int index = 0; (index < 7); index = (index + 1))
+            {
+                m_Control.Fire(s_Fires[index]);
+                m_Remove[index]();
+            }
+            Assert.Equal(new int[7], m_Counts);
+        }
+
+        /// <summary>
         ///A handler added twice and removed once still runs, once.
         ///</summary>
         [Fact]
