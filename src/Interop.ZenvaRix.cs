@@ -12,24 +12,18 @@ namespace ZenvaRix
         /// <summary>
         ///The connection point container, lets us query for connection points to this instance.
         ///</summary>
-        #pragma warning disable 169
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
-        #pragma warning restore 169
 
         /// <summary>
         ///A list of the advised event sink helpers,
         ///holding the cookies so we can unadvise the calls later on.
         ///</summary>
-        #pragma warning disable 169
         private System.Collections.ArrayList m_aEventSinkHelpers;
-        #pragma warning restore 169
 
         /// <summary>
         ///Stores the connection point for this source interface.
         ///</summary>
-        #pragma warning disable 169
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
-        #pragma warning restore 169
 
         /// <summary>
         ///Init.
