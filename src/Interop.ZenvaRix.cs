@@ -31,13 +31,10 @@ namespace ZenvaRix
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The 16 bytes are the source interface's IID in the in-memory order that the
-            // Guid(byte[]) constructor expects, where the first three fields are little-endian, so
-            // they do not read in the same order as the braced text form.
-            System.Guid m_uidIID = new System.Guid(new byte[] { 226, 126, 98, 129, 150, 136, 154, 67, 168, 104, 25, 170, 82, 120, 250, 148 });
+            System.Guid iid = typeof(_IDHTMLWrapperEvents).GUID;
 
             // Find the connection point for our interface ID.
-            m_ConnectionPointContainer.FindConnectionPoint(ref m_uidIID, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             // FindConnectionPoint reports failure by throwing, so on failure m_ConnectionPoint
             // stays null and the list is not created, and the next add_ call runs Init again.
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
