@@ -30,14 +30,12 @@ namespace ZenvaRix
         ///</summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             System.Guid iid = typeof(_IDHTMLWrapperEvents).GUID;
 
             // Find the connection point for our interface ID.
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             // FindConnectionPoint reports failure by throwing, so on failure m_ConnectionPoint
             // stays null and the list is not created, and the next add_ call runs Init again.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 
             // Initialize our helper list to keep track of the sinks we've advised.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
