@@ -76,7 +76,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -170,7 +169,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -250,7 +248,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -328,7 +325,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -406,7 +402,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -484,7 +479,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
@@ -563,7 +557,6 @@ namespace ZenvaRix
                 // Once advised save off the cookie and sink information
                 m_aEventSinkHelpers.Add(pESHelper);
             }
-            return;
         }
 
         /// <summary>
