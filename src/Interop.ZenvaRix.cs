@@ -1,8 +1,5 @@
 namespace ZenvaRix
 {
-    using System.Runtime.InteropServices;
-
-
     /// <summary>
     ///Event provider for the _IDHTMLWrapperEvents source interface.
     ///</summary>

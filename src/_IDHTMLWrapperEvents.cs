@@ -1,8 +1,5 @@
 namespace ZenvaRix
 {
-    using System.Runtime.InteropServices;
-
-
     /// <summary>
     ///The DHTML wrapper control's source interface, whose connection point the events come through.
     ///</summary>

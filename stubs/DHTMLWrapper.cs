@@ -4,9 +4,6 @@
 // the seven events, and the part of the runtime that Mono leaves out (creating the event provider).
 namespace ZenvaRix
 {
-    using System.Runtime.InteropServices;
-
-
     /// <summary>
     ///Stand-in for the DHTML wrapper control: a connection point container for _IDHTMLWrapperEvents.
     ///</summary>
