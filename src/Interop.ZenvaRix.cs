@@ -691,10 +691,8 @@ namespace ZenvaRix
             {
                 if ((m_ConnectionPoint != null))
                 {
-                    int numItems = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < numItems); index = (index + 1))
+                    foreach (_IDHTMLWrapperEvents_SinkHelper pESHelper in m_aEventSinkHelpers)
                     {
-                        _IDHTMLWrapperEvents_SinkHelper pESHelper = ((_IDHTMLWrapperEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         m_ConnectionPoint.Unadvise(pESHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
